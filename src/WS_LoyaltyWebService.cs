@@ -7,6 +7,7 @@ namespace NORLETEC {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using NORLETEC.Api;
     
     
     /// <remarks/>

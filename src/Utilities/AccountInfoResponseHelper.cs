@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Maritz.MMS.Entities.PointsBank;
-using Maritz.MMS.Entities.Core;
+using Obvifen.MMS.Entities.PointsBank;
+using Obvifen.MMS.Entities.Core;
 
 namespace NORLETEC.Utilities
 {
@@ -64,7 +64,7 @@ namespace NORLETEC.Utilities
             // These sections are always created, so fillers can set fields on them without null
             // checks.
             this.Response.participant.participantConfigurations = new ParticipantConfigurations();
-            this.Response.participant.contactInformation = new Maritz.MMS.Entities.Participant.IndividualInformation();
+            this.Response.participant.contactInformation = new Obvifen.MMS.Entities.Participant.IndividualInformation();
             this.Response.participant.pointBalance = new ParticipantPointBalance();
         }
 

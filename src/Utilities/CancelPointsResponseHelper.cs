@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Maritz.MMS.Entities.PointsBank;
-using Maritz.MMS.Entities.Core;
+using Obvifen.MMS.Entities.PointsBank;
+using Obvifen.MMS.Entities.Core;
 
 namespace NORLETEC.Utilities
 {

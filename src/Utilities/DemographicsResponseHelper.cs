@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Maritz.MMS.Entities.PointsBank;
-using Maritz.MMS.Entities.Core;
-using Maritz.MMS.Entities.Participant;
+using Obvifen.MMS.Entities.PointsBank;
+using Obvifen.MMS.Entities.Core;
+using Obvifen.MMS.Entities.Participant;
 
 namespace NORLETEC.Utilities
 {

@@ -1,0 +1,45 @@
+namespace NORLETEC.Api {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://WS_LoyaltyWebService")]
+    public partial class ResultInsertTransaction {
+        
+        private bool isOkField;
+        
+        private string messageErrorField;
+        
+        private string messageInformationField;
+        
+        public bool IsOk {
+            get {
+                return this.isOkField;
+            }
+            set {
+                this.isOkField = value;
+            }
+        }
+        
+        public string MessageError {
+            get {
+                return this.messageErrorField;
+            }
+            set {
+                this.messageErrorField = value;
+            }
+        }
+        
+        public string MessageInformation {
+            get {
+                return this.messageInformationField;
+            }
+            set {
+                this.messageInformationField = value;
+            }
+        }
+    }
+}
