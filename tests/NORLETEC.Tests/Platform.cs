@@ -1,7 +1,13 @@
 using System;
+using System.Collections.ObjectModel;
 using MarsFramework.Entities;
 using MarsFramework.Interfaces;
 using Obvifen.MMS.Entities.Performance;
+using Obvifen.MMS.Entities.PointsBank;
+using Xunit;
+
+// The tests against the service's replacement share it, and one test needs it stopped.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace NORLETEC.Tests
 {
@@ -17,6 +23,33 @@ namespace NORLETEC.Tests
                 MMSEvent platformEvent = new MMSEvent { EventID = Guid.NewGuid(), TransactionID = Guid.NewGuid(), ClientName = "tests" };
                 return operation(adapter, new ImplementationDataObject { MethodData = request, appData = new ApplicationData(), iEvent = platformEvent });
             }
+        }
+
+        public static RedeemPointsSearchOptions Redeem(string accountIdentifier, decimal points)
+        {
+            return new RedeemPointsSearchOptions
+            {
+                participantIdentity = new ParticipantIdentity { accountIdentifier = accountIdentifier },
+                redemptionDetails = new RedemptionDetails
+                {
+                    orderInformation = new OrderInformation { currentOrderId = "5001" },
+                    redemptionInformation = new RedemptionInformation { invoiceId = "9001", pointAmount = points },
+                    items = new Collection<Item> { new Item { catalogInformation = new CatalogInformation { catalogItemNumber = "CAT-1" }, itemInformation = new ItemInformation { orderItemLineNumber = "1" } } }
+                }
+            };
+        }
+
+        public static ReturnPointsSearchOptions Return(string accountIdentifier, decimal points)
+        {
+            return new ReturnPointsSearchOptions
+            {
+                participantIdentity = new ParticipantIdentity { accountIdentifier = accountIdentifier },
+                returnDetails = new ReturnDetails
+                {
+                    returnOrderInformation = new ReturnOrderInformation { originalOrderId = "5001" },
+                    returnInformation = new ReturnInformation { invoiceId = "9002", pointAmount = points }
+                }
+            };
         }
     }
 }

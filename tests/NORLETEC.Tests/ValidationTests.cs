@@ -1,5 +1,4 @@
 using System;
-using System.Collections.ObjectModel;
 using MarsFramework;
 using MarsFramework.Entities;
 using MarsFramework.Interfaces;
@@ -24,33 +23,6 @@ namespace NORLETEC.Tests
             Assert.Equal(Code(errorField), status.StatusCode);
             Assert.Equal(errorField.Split('|')[2], status.StatusMessage);
             Assert.Contains(field, status.DetailedMessage[0]);
-        }
-
-        public static RedeemPointsSearchOptions Redeem()
-        {
-            return new RedeemPointsSearchOptions
-            {
-                participantIdentity = new ParticipantIdentity { accountIdentifier = "100200" },
-                redemptionDetails = new RedemptionDetails
-                {
-                    orderInformation = new OrderInformation { currentOrderId = "5001" },
-                    redemptionInformation = new RedemptionInformation { invoiceId = "9001", pointAmount = 250 },
-                    items = new Collection<Item> { new Item { catalogInformation = new CatalogInformation { catalogItemNumber = "CAT-1" }, itemInformation = new ItemInformation { orderItemLineNumber = "1" } } }
-                }
-            };
-        }
-
-        public static ReturnPointsSearchOptions Return()
-        {
-            return new ReturnPointsSearchOptions
-            {
-                participantIdentity = new ParticipantIdentity { accountIdentifier = "100200" },
-                returnDetails = new ReturnDetails
-                {
-                    returnOrderInformation = new ReturnOrderInformation { originalOrderId = "5001" },
-                    returnInformation = new ReturnInformation { invoiceId = "9002", pointAmount = 100 }
-                }
-            };
         }
 
         public static TheoryData<Func<IPointsBankImpl, ImplementationDataObject, ServiceStatus>, string, string> MemberRequests = new TheoryData<Func<IPointsBankImpl, ImplementationDataObject, ServiceStatus>, string, string>
@@ -91,7 +63,7 @@ namespace NORLETEC.Tests
         [MemberData(nameof(BrokenRedeems))]
         public void RedeemRejectsEachMissingOrMalformedField(string field, Action<RedeemPointsSearchOptions> breakRequest, string errorField)
         {
-            RedeemPointsSearchOptions request = Redeem();
+            RedeemPointsSearchOptions request = Platform.Redeem("100200", 250);
             breakRequest(request);
             AssertStatus(Platform.Call((a, d) => a.RedeemPoints(d), request).status, errorField, field);
         }
@@ -123,7 +95,7 @@ namespace NORLETEC.Tests
         [MemberData(nameof(BrokenReturns))]
         public void ReturnRejectsEachMissingOrMalformedField(string field, Action<ReturnPointsSearchOptions> breakRequest, string errorField)
         {
-            ReturnPointsSearchOptions request = Return();
+            ReturnPointsSearchOptions request = Platform.Return("100200", 100);
             breakRequest(request);
             AssertStatus(Platform.Call((a, d) => a.ReturnPoints(d), request).status, errorField, field);
         }
@@ -152,6 +124,13 @@ namespace NORLETEC.Tests
             ServiceStatus status = Platform.Call((a, d) => a.RedeemPoints(d), null).status;
             Assert.Equal(Code(ErrorFields.PROCESS_FAILURE), status.StatusCode);
             Assert.Equal("Processing the call to NORLETEC failed (2001): ProcessingError", status.DetailedMessage[0]);
+        }
+
+        [Fact]
+        public void AServiceThatCannotBeReachedIsASubsystemException()
+        {
+            ServiceStatus status = Platform.Call((a, d) => a.AccountInfo(d), new ParticipantIdentity { accountIdentifier = "100200" }).status;
+            Assert.Equal(Code(ErrorFields.SUBSYTEM_EXCEPTION), status.StatusCode);
         }
     }
 }
