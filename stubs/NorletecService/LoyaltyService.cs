@@ -1,5 +1,6 @@
 // Part of the replacement of the NORLETEC loyalty SOAP service: its operations, over the members
 // loaded from the data file and changed in memory while it runs.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORLETEC.Api;
@@ -23,9 +24,15 @@ namespace NorletecService
 
         private const string AuthenticationFailed = "The user name or password is wrong";
 
+        private const string Active = "active";
+
+        private const string Inactive = "inactive";
+
         private readonly List<Member> members;
 
         private readonly List<Order> orders = new List<Order>();
+
+        private readonly List<Vw_Gettransactions> transactions = new List<Vw_Gettransactions>();
 
         private int lastConfirmationNumber = 500000;
 
@@ -124,6 +131,127 @@ namespace NorletecService
             return new change_points_response { Error = false, Order_confirmation_number = NextConfirmationNumber() };
         }
 
+        public View_MemberInfo MemberRequest(authenticate _Authenticate, Filtro[] lstFiltro, bool isOracleProgram)
+        {
+            string error;
+            Tar_Tarjetas[] cards = Select(_Authenticate, members.Select(Card), lstFiltro, out error);
+            return new View_MemberInfo { lstTarjetas = cards, IsOk = error == null, MessageError = error, lstFiltros = lstFiltro };
+        }
+
+        public View_MemberInfoFenveren Member_Request(authenticate _Authenticate, Filtro[] lstFiltro, bool isOracleProgram)
+        {
+            string error;
+            Tar_Tarjetas[] cards = Select(_Authenticate, members.Select(Card), lstFiltro, out error);
+            return new View_MemberInfoFenveren { lstTarjetas = cards, IsOk = error == null, MessageError = error, lstFiltros = lstFiltro };
+        }
+
+        public Points_Request PointsRequest(authenticate _Authenticate, Filtro[] lstFiltro, bool isOracleProgram)
+        {
+            string error;
+            Tar_Tarjetas[] cards = Select(_Authenticate, members.Select(Card), lstFiltro, out error);
+            return new Points_Request { lstTarjetas = cards, IsOk = error == null, MessageError = error, lstFiltros = lstFiltro };
+        }
+
+        public View_GetTransaction TransactionRequest(authenticate _Authenticate, Filtro[] lstFiltro, bool isOracleProgram)
+        {
+            string error;
+            Vw_Gettransactions[] rows = Select(_Authenticate, transactions, lstFiltro, out error);
+            return new View_GetTransaction { lstTransacciones = rows, IsOk = error == null, MessageError = error, lstFiltros = lstFiltro };
+        }
+
+        public ResultInsertTransaction InsertOnlineMallTransaction(authenticate _Authenticate, Tra_Transacciones _Transaccion, bool isOracleProgram)
+        {
+            if (!Authenticated(_Authenticate))
+            {
+                return new ResultInsertTransaction { IsOk = false, MessageError = AuthenticationFailed };
+            }
+            Member member = Find(_Transaccion.TAR_CARDHOLDERID);
+            if (member == null)
+            {
+                return new ResultInsertTransaction { IsOk = false, MessageError = "No member " + _Transaccion.TAR_CARDHOLDERID };
+            }
+            member.Balance += _Transaccion.TRA_PUNTOSOBTENIDOS + _Transaccion.TRA_PUNTOSOBTENIDOSEXTRAS;
+            transactions.Add(new Vw_Gettransactions
+            {
+                TRA_IDENTIFICADOR = _Transaccion.TRA_IDENTIFICADOR, TRA_FECHACONSUMO = _Transaccion.TRA_FECHACONSUMO, TAR_CARDHOLDERID = member.Id,
+                TRA_DOCUMENTO = _Transaccion.TRA_DOCUMENTO, TRA_LUGARDECOMPRA = _Transaccion.TRA_LUGARDECOMPRA, TRA_MONTO = _Transaccion.TRA_MONTO,
+                TRA_PUNTOSOBTENIDOS = _Transaccion.TRA_PUNTOSOBTENIDOS, TRA_PUNTOSOBTENIDOSEXTRAS = _Transaccion.TRA_PUNTOSOBTENIDOSEXTRAS,
+                MCC_CODIGO = _Transaccion.MCC_CODIGO, TAR_USERWEB = member.WebUser == null ? null : member.WebUser.User,
+                TAR_EMAILWEB = member.WebUser == null ? null : member.WebUser.Email, CREATEDATE = DateTime.Now
+            });
+            return new ResultInsertTransaction { IsOk = true, MessageInformation = "Transaction " + _Transaccion.TRA_IDENTIFICADOR + " recorded" };
+        }
+
+        public View_MemberInfo RedeemPoints(authenticate _Authenticate, int _pointsToRedeem, string _cardHolderID, string _tarNumero, bool isOracleProgram)
+        {
+            if (!Authenticated(_Authenticate))
+            {
+                return new View_MemberInfo { IsOk = false, MessageError = AuthenticationFailed };
+            }
+            Member member = members.FirstOrDefault(m => m.Id == _cardHolderID && m.CardNumber == _tarNumero);
+            if (member == null || member.Balance < _pointsToRedeem)
+            {
+                return new View_MemberInfo { IsOk = false, MessageError = member == null ? "No card " + _tarNumero + " of member " + _cardHolderID : "Balance " + member.Balance + " is below " + _pointsToRedeem + " points" };
+            }
+            member.Balance -= _pointsToRedeem;
+            return new View_MemberInfo { IsOk = true, lstTarjetas = new[] { Card(member) } };
+        }
+
+        public bool SignIn(authenticate _Authenticate, UserWeb parUser, bool isOracleProgram)
+        {
+            if (!Authenticated(_Authenticate) || SignInProblem(parUser) != string.Empty)
+            {
+                return false;
+            }
+            Find(parUser.CardHolderID).WebUser = new UserWeb
+            {
+                UniqueID = Users().Select(u => u.UniqueID).DefaultIfEmpty().Max() + 1, User = parUser.User, Password = parUser.Password,
+                Email = parUser.Email, CardHolderID = parUser.CardHolderID, LastFourDigit = parUser.LastFourDigit, UserStatus = Inactive
+            };
+            return true;
+        }
+
+        public string ValidateUserWeb(authenticate _Authenticate, ref UserWeb parUser, bool isOracleProgram)
+        {
+            return Authenticated(_Authenticate) ? SignInProblem(parUser) : AuthenticationFailed;
+        }
+
+        public bool ActivateUser(authenticate _Authenticate, UserWeb parUser, bool isOracleProgram)
+        {
+            UserWeb user = Users().FirstOrDefault(u => u.User == parUser.User);
+            if (!Authenticated(_Authenticate) || user == null)
+            {
+                return false;
+            }
+            user.UserStatus = Active;
+            return true;
+        }
+
+        public bool LogIn(authenticate _Authenticate, ref UserWeb parUser, bool isOracleProgram)
+        {
+            string name = parUser.User, password = parUser.Password;
+            return Fill(_Authenticate, ref parUser, Users().FirstOrDefault(u => u.User == name && u.Password == password && u.UserStatus == Active));
+        }
+
+        public bool GetUserInfo(authenticate _Authenticate, ref UserWeb parUser, bool isOracleProgram)
+        {
+            string name = parUser.User;
+            return Fill(_Authenticate, ref parUser, Users().FirstOrDefault(u => u.User == name));
+        }
+
+        public bool LostUserOrPassword(authenticate _Authenticate, ref UserWeb parUser, bool isOracleProgram)
+        {
+            string email = parUser.Email;
+            UserWeb user = Users().FirstOrDefault(u => u.Email == email);
+            if (!Authenticated(_Authenticate) || user == null)
+            {
+                return false;
+            }
+            parUser.User = user.User;
+            parUser.Password = user.Password;
+            return true;
+        }
+
         private Member Find(string memberId)
         {
             return members.FirstOrDefault(m => m.Id == memberId);
@@ -132,6 +260,71 @@ namespace NorletecService
         private bool Authenticated(authenticate credentials)
         {
             return credentials != null && credentials.Username == UserName && credentials.Password == Password;
+        }
+
+        private IEnumerable<UserWeb> Users()
+        {
+            return members.Where(m => m.WebUser != null).Select(m => m.WebUser);
+        }
+
+        /// <summary>
+        /// Why the user could not sign in, or an empty text when it could.
+        /// </summary>
+        private string SignInProblem(UserWeb user)
+        {
+            Member member = Find(user.CardHolderID);
+            if (member == null || member.CardNumber.Substring(member.CardNumber.Length - 4) != user.LastFourDigit)
+            {
+                return "No card holder " + user.CardHolderID + " with a card ending in " + user.LastFourDigit;
+            }
+            return Users().Any(u => u.User == user.User) ? "The user name " + user.User + " is taken" : string.Empty;
+        }
+
+        /// <summary>
+        /// Fills the caller's user with what the service keeps of the user found, but the password.
+        /// </summary>
+        private bool Fill(authenticate credentials, ref UserWeb parUser, UserWeb user)
+        {
+            if (!Authenticated(credentials) || user == null)
+            {
+                return false;
+            }
+            parUser = new UserWeb { UniqueID = user.UniqueID, User = user.User, CardHolderID = user.CardHolderID, Email = user.Email, LastFourDigit = user.LastFourDigit, UserStatus = user.UserStatus };
+            return true;
+        }
+
+        /// <summary>
+        /// The rows that match the filters, or none and the reason.
+        /// </summary>
+        private T[] Select<T>(authenticate credentials, IEnumerable<T> rows, Filtro[] filters, out string error)
+        {
+            error = null;
+            if (!Authenticated(credentials))
+            {
+                error = AuthenticationFailed;
+                return null;
+            }
+            try
+            {
+                return Filters.Select(rows, filters);
+            }
+            catch (ArgumentException e)
+            {
+                error = e.Message;
+                return null;
+            }
+        }
+
+        private static Tar_Tarjetas Card(Member member)
+        {
+            return new Tar_Tarjetas
+            {
+                TAR_CARDHOLDERID = member.Id, TAR_NUMERO = member.CardNumber, TAR_CUATRODIGITOS = member.CardNumber.Substring(member.CardNumber.Length - 4),
+                TAR_NOMBRE = member.FirstName, TAR_PRIMERAPELLIDO = member.LastName, TAR_PRINTEDNAME = member.FirstName + " " + member.LastName,
+                TAR_EMAIL = member.Email, TAR_TELEFONOCASA = member.PhoneNight, TAR_TELEFONOOFICINA = member.PhoneDay,
+                TAR_PUNTOSACUMULADOS = member.Balance, TAR_USERWEB = member.WebUser == null ? null : member.WebUser.User,
+                TAR_EMAILWEB = member.WebUser == null ? null : member.WebUser.Email
+            };
         }
 
         private int NextConfirmationNumber()
