@@ -33,11 +33,6 @@ namespace NORLETEC.Tests
             return decimal.Parse(Platform.Call((a, d) => a.PointBalance(d), Member(accountIdentifier)).participant.pointBalance.pointBalance);
         }
 
-        private static int Code(string errorField)
-        {
-            return int.Parse(errorField.Split('|')[0]);
-        }
-
         [Theory]
         [InlineData("100300", "120")]
         [InlineData("100400", "")]
@@ -102,7 +97,7 @@ namespace NORLETEC.Tests
             Assert.Equal(before, Balance("100200"));
 
             ServiceStatus again = Platform.Call((a, d) => a.CancelPoints(d), cancel).status;
-            Assert.Equal(Code(ErrorFields.PAYMENT_ERROR), again.StatusCode);
+            Assert.Equal(Platform.Code(ErrorFields.PAYMENT_ERROR), again.StatusCode);
             Assert.Equal("No open order " + reference, again.DetailedMessage.Single());
             Assert.Equal(before, Balance("100200"));
         }
@@ -129,7 +124,7 @@ namespace NORLETEC.Tests
         [MemberData(nameof(ServiceErrors))]
         public void ServiceErrorCodesMapToThePlatformsStatuses(Func<IPointsBankImpl, ImplementationDataObject, ServiceStatus> operation, object request, string errorField)
         {
-            Assert.Equal(Code(errorField), Platform.Call(operation, request).StatusCode);
+            Assert.Equal(Platform.Code(errorField), Platform.Call(operation, request).StatusCode);
         }
 
         [Fact]
@@ -140,7 +135,7 @@ namespace NORLETEC.Tests
             try
             {
                 ServiceStatus status = Platform.Call((a, d) => a.Demographics(d), Member("100200")).status;
-                Assert.Equal(Code(ErrorFields.UNKNOWN_ERROR), status.StatusCode);
+                Assert.Equal(Platform.Code(ErrorFields.UNKNOWN_ERROR), status.StatusCode);
                 Assert.Equal("The user name or password is wrong", status.DetailedMessage.Single());
             }
             finally

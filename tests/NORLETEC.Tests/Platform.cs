@@ -25,6 +25,14 @@ namespace NORLETEC.Tests
             }
         }
 
+        /// <summary>
+        /// The status code of one of the platform's error texts.
+        /// </summary>
+        public static int Code(string errorField)
+        {
+            return int.Parse(errorField.Split('|')[0]);
+        }
+
         public static RedeemPointsSearchOptions Redeem(string accountIdentifier, decimal points)
         {
             return new RedeemPointsSearchOptions

@@ -13,14 +13,9 @@ namespace NORLETEC.Tests
     /// </summary>
     public class ValidationTests
     {
-        private static int Code(string errorField)
-        {
-            return int.Parse(errorField.Split('|')[0]);
-        }
-
         private static void AssertStatus(ServiceStatus status, string errorField, string field)
         {
-            Assert.Equal(Code(errorField), status.StatusCode);
+            Assert.Equal(Platform.Code(errorField), status.StatusCode);
             Assert.Equal(errorField.Split('|')[2], status.StatusMessage);
             Assert.Contains(field, status.DetailedMessage[0]);
         }
@@ -114,7 +109,7 @@ namespace NORLETEC.Tests
         public void UnsupportedOperationsAnswerNotImplemented(Func<IPointsBankImpl, ImplementationDataObject, ServiceStatus> operation, object request)
         {
             ServiceStatus status = Platform.Call(operation, request);
-            Assert.Equal(Code(ErrorFields.NOT_IMPLEMENTED), status.StatusCode);
+            Assert.Equal(Platform.Code(ErrorFields.NOT_IMPLEMENTED), status.StatusCode);
             Assert.Equal(ErrorFields.NOT_IMPLEMENTED.Split('|')[1], status.DetailedMessage[0]);
         }
 
@@ -122,7 +117,7 @@ namespace NORLETEC.Tests
         public void RedeemWithoutARequestIsAProcessFailure()
         {
             ServiceStatus status = Platform.Call((a, d) => a.RedeemPoints(d), null).status;
-            Assert.Equal(Code(ErrorFields.PROCESS_FAILURE), status.StatusCode);
+            Assert.Equal(Platform.Code(ErrorFields.PROCESS_FAILURE), status.StatusCode);
             Assert.Equal("Processing the call to NORLETEC failed (2001): ProcessingError", status.DetailedMessage[0]);
         }
 
@@ -130,7 +125,7 @@ namespace NORLETEC.Tests
         public void AServiceThatCannotBeReachedIsASubsystemException()
         {
             ServiceStatus status = Platform.Call((a, d) => a.AccountInfo(d), new ParticipantIdentity { accountIdentifier = "100200" }).status;
-            Assert.Equal(Code(ErrorFields.SUBSYTEM_EXCEPTION), status.StatusCode);
+            Assert.Equal(Platform.Code(ErrorFields.SUBSYTEM_EXCEPTION), status.StatusCode);
         }
     }
 }
