@@ -85,12 +85,12 @@ namespace NORLETEC.Utilities
             {
                 // A code that is not numeric becomes status code 0.
                 this.Response.status.StatusCode = (Int32.TryParse(errorMessages[0], out number) ? number : 0);
-                string errorMsgs = errorMessages[1];
+                string errorMsgs = (errorMessages.Length > 1 ? errorMessages[1] : string.Empty);
                 // Expects "code|detail|summary". For example, "3|Bank {b} unknown|Error" with b=12
                 // gives code 3, detail "Bank 12 unknown" and message "Error".
                 foreach (KeyValuePair<string, string> kvp in parameters)
                 {
-                    errorMsgs = errorMsgs.Replace(string.Format("{0}", kvp.Key), kvp.Value);
+                    errorMsgs = errorMsgs.Replace(string.Format("{{{0}}}", kvp.Key), kvp.Value);
                     // Braces remain in the text when parameters is empty, because they are only
                     // stripped inside the loop.
                     errorMsgs = errorMsgs.Replace("{", "");
@@ -101,7 +101,7 @@ namespace NORLETEC.Utilities
                 this.Response.status.DetailedMessage = new Collection<string>();
                 this.Response.status.DetailedMessage.Add(errorMsgs);
 
-                this.Response.status.StatusMessage = errorMessages[2];
+                this.Response.status.StatusMessage = (errorMessages.Length > 2 ? errorMessages[2] : null);
             }
         }
     }

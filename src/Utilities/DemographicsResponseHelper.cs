@@ -53,12 +53,12 @@ namespace NORLETEC.Utilities
             {
                 // A code that is not numeric becomes status code 0.
                 this.Response.status.StatusCode = (Int32.TryParse(errorMessages[0], out number) ? number : 0);
-                string errorMsgs = errorMessages[1];
+                string errorMsgs = (errorMessages.Length > 1 ? errorMessages[1] : string.Empty);
                 // Expects "code|detail|summary". For example, "5|Member {m} absent|Not found" with
                 // m=8 gives code 5, detail "Member 8 absent" and message "Not found".
                 foreach (KeyValuePair<string, string> kvp in parameters)
                 {
-                    errorMsgs = errorMsgs.Replace(string.Format("{0}", kvp.Key), kvp.Value);
+                    errorMsgs = errorMsgs.Replace(string.Format("{{{0}}}", kvp.Key), kvp.Value);
                     // Braces are stripped only inside the loop, so they stay when parameters is
                     // empty.
                     errorMsgs = errorMsgs.Replace("{", "");
@@ -69,7 +69,7 @@ namespace NORLETEC.Utilities
                 this.Response.status.DetailedMessage = new Collection<string>();
                 this.Response.status.DetailedMessage.Add(errorMsgs);
 
-                this.Response.status.StatusMessage = errorMessages[2];
+                this.Response.status.StatusMessage = (errorMessages.Length > 2 ? errorMessages[2] : null);
             }
         }
     }

@@ -61,12 +61,12 @@ namespace NORLETEC.Utilities
             {
                 // A code that is not numeric becomes status code 0.
                 this.Response.status.StatusCode = (Int32.TryParse(errorMessages[0], out number) ? number : 0);
-                string errorMsgs = errorMessages[1];
+                string errorMsgs = (errorMessages.Length > 1 ? errorMessages[1] : string.Empty);
                 // Expects "code|detail|summary". For example, "7|Points {n} exceed|Invalid" with
                 // n=500 gives code 7, detail "Points 500 exceed" and message "Invalid".
                 foreach (KeyValuePair<string, string> kvp in parameters)
                 {
-                    errorMsgs = errorMsgs.Replace(string.Format("{0}", kvp.Key), kvp.Value);
+                    errorMsgs = errorMsgs.Replace(string.Format("{{{0}}}", kvp.Key), kvp.Value);
                     // Braces are stripped only inside the loop, so they remain when no parameters
                     // are given.
                     errorMsgs = errorMsgs.Replace("{", "");
@@ -77,7 +77,7 @@ namespace NORLETEC.Utilities
                 this.Response.status.DetailedMessage = new Collection<string>();
                 this.Response.status.DetailedMessage.Add(errorMsgs);
 
-                this.Response.status.StatusMessage = errorMessages[2];
+                this.Response.status.StatusMessage = (errorMessages.Length > 2 ? errorMessages[2] : null);
             }
         }
     }

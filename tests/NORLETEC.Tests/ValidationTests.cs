@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using MarsFramework;
 using MarsFramework.Entities;
 using MarsFramework.Interfaces;
+using NORLETEC.Utilities;
 using Obvifen.MMS.Entities.Core;
 using Obvifen.MMS.Entities.PointsBank;
 using Xunit;
@@ -111,6 +113,30 @@ namespace NORLETEC.Tests
             ServiceStatus status = Platform.Call(operation, request);
             Assert.Equal(Platform.Code(ErrorFields.NOT_IMPLEMENTED), status.StatusCode);
             Assert.Equal(ErrorFields.NOT_IMPLEMENTED.Split('|')[1], status.DetailedMessage[0]);
+        }
+
+        public static TheoryData<Func<string, Dictionary<string, string>, ServiceStatus>> ResponseHelpers = new TheoryData<Func<string, Dictionary<string, string>, ServiceStatus>>
+        {
+            (text, parameters) => { PointBalanceResponseHelper helper = new PointBalanceResponseHelper(); helper.AppendError(text, parameters); return helper.Response.status; },
+            (text, parameters) => { DemographicsResponseHelper helper = new DemographicsResponseHelper(); helper.AppendError(text, parameters); return helper.Response.status; },
+            (text, parameters) => { AccountInfoResponseHelper helper = new AccountInfoResponseHelper(); helper.AppendError(text, parameters); return helper.Response.status; },
+            (text, parameters) => { RedeemPointsResponseHelper helper = new RedeemPointsResponseHelper(); helper.AppendError(text, parameters); return helper.Response.status; },
+            (text, parameters) => { CancelPointsResponseHelper helper = new CancelPointsResponseHelper(); helper.AppendError(text, parameters); return helper.Response.status; },
+            (text, parameters) => { ReturnPointsResponseHelper helper = new ReturnPointsResponseHelper(); helper.AppendError(text, parameters); return helper.Response.status; },
+        };
+
+        [Theory]
+        [MemberData(nameof(ResponseHelpers))]
+        public void AnErrorTextFillsOnlyItsPlaceholdersAndMayLackItsSummary(Func<string, Dictionary<string, string>, ServiceStatus> appendError)
+        {
+            ServiceStatus status = appendError("7|Points {n} exceed|Invalid", new Dictionary<string, string> { { "n", "500" } });
+            Assert.Equal("Points 500 exceed", status.DetailedMessage[0]);
+            Assert.Equal("Invalid", status.StatusMessage);
+
+            status = appendError("1001|Required field is missing", new Dictionary<string, string>());
+            Assert.Equal(1001, status.StatusCode);
+            Assert.Equal("Required field is missing", status.DetailedMessage[0]);
+            Assert.Null(status.StatusMessage);
         }
 
         [Fact]
