@@ -55,6 +55,7 @@ namespace NorletecService
                 using (HttpListenerResponse response = context.Response)
                 {
                     response.ContentType = "text/xml; charset=utf-8";
+                    response.KeepAlive = false;
                     using (XmlWriter writer = XmlWriter.Create(response.OutputStream))
                     {
                         writer.WriteStartElement("soap", "Envelope", SoapNamespace);
